@@ -9,6 +9,11 @@ namespace Kouza
     {
         public Form_Account_1 form_account_1;
         public Form_Account_2 form_account_2;
+        private bool syoji_empty_flg;
+        private bool formvisible_flg;
+        // Form_K_Shown hides the window when either is false; nothing clears them.
+        private bool formvisible_1_flg = true;
+        private bool formvisible_2_flg = true;
 
         public Form_K()
         {
@@ -61,6 +66,21 @@ namespace Kouza
         /// <summary>
         /// Hikazi = Syoji − Toutyaku. Convert.ToInt32 throws on non-numeric text in either box.
         /// </summary>
+        /// <summary>
+        /// Amount = count × 10000, the reverse of the yen_m handlers.
+        /// </summary>
+        private void syok_seki_n_Calc(NumericUpDown yen_n, NumericUpDown yen_m)
+        {
+            int money = Convert.ToInt32(yen_n.Value) * 10000;
+            yen_m.Value = Convert.ToDecimal(money);
+        }
+
+        private void syok_seki_Total()
+        {
+            int sum = Convert.ToInt32(yen_m1_Syok_seki.Value) + Convert.ToInt32(yen_m2_Syok_seki.Value);
+            textBox_Souzan.Text = sum.ToString();
+        }
+
         private void textBox_Syoji_TextChanged(object sender, EventArgs e)
         {
             syok_seki_Total();
@@ -151,6 +171,26 @@ namespace Kouza
         }
 
         #region プロパティ
+        public decimal textBox_Toutyaku_Value
+        {
+            get { return Convert.ToDecimal(textBox_Toutyaku.Text); }
+        }
+
+        public decimal textBox_Hikazi_Value
+        {
+            get { return Convert.ToDecimal(textBox_Hikazi.Text); }
+        }
+
+        public decimal textBox_Souzan_Value
+        {
+            get { return Convert.ToDecimal(textBox_Souzan.Text); }
+        }
+
+        public decimal textBox_Syoji_Value
+        {
+            get { return Convert.ToDecimal(textBox_Syoji.Text); }
+        }
+
         public decimal numericUpDown_Kouza_1_Value
         {
             get { return textBox_Toutyaku_Value; }

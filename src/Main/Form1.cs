@@ -178,6 +178,7 @@ namespace Main
         private void textBox_shisyutsu_TextChanged(object sender, EventArgs e)
         {
             Draw_Graph(Change_Sender(sender));
+            Calc_Gosa(Change_Sender(sender));
         }
 
         private void textBox_syunyu_TextChanged(object sender, EventArgs e)
@@ -204,8 +205,9 @@ namespace Main
             int prevDay = monthCalendar1.TodayDate.AddDays(-1).Day;
 
             XLCells = XLSheet.Cells;
-            // Row 13 of day prevDay's block; for today the 10th this is column 27.
-            XLRange = (Excel.Range)XLCells[row + 10, col * prevDay];
+            // Row 13 of day prevDay's block, the wallet total right of "計"; for today the 10th
+            // this is column 28.
+            XLRange = (Excel.Range)XLCells[row + 10, col * prevDay + 1];
             // With nothing recorded for yesterday, the previous difference stays on screen.
             if (XLRange.get_Value(Type.Missing) == null) return;
 
@@ -255,12 +257,10 @@ namespace Main
             SelectedDate = e.Start.ToShortDateString();
 
             // Only month numbers are compared, so a date with next month's number in any year
-            // matches. The new sheet is inserted after XLSheet but fetched from position 2, which
-            // holds the new sheet only when XLSheet is first.
+            // matches. The new sheet is inserted after XLSheet.
             if (XLBook != null && e.Start.Month == monthCalendar1.TodayDate.AddMonths(1).Month)
             {
-                XLBook.Sheets.Add(Type.Missing, XLSheet, 1, Type.Missing);
-                XLSheet = (Excel._Worksheet)XLBook.Sheets[2];
+                XLSheet = (Excel._Worksheet)XLBook.Sheets.Add(Type.Missing, XLSheet, 1, Type.Missing);
                 XLSheet.Name = e.Start.Year + "." + e.Start.Month;
             }
             date = e.Start.Day;
@@ -2796,13 +2796,16 @@ namespace Main
                     found = true;
                     // This is the 1-based Excel sheet index.
                     current_month_sheet_count = index;
+                    break;
                 }
             }
 
             if (!found)
             {
-                // A workbook with one sheet has that sheet renamed instead of gaining a new one.
-                if (XLSheets.Count == 1)
+                // A workbook whose one sheet was never laid out (B3 empty, as Excel_Mod_Copy tests)
+                // has that sheet renamed instead of gaining a new one after the last sheet.
+                XLRange = (Excel.Range)XLSheet.Cells[3, 2];
+                if (XLSheets.Count == 1 && XLRange.get_Value(Type.Missing) == null)
                 {
                     if (XLSheet.Name != monthName)
                     {
@@ -2811,7 +2814,7 @@ namespace Main
                 }
                 if (XLSheet.Name != monthName)
                 {
-                    XLBook.Sheets.Add(Type.Missing, XLSheet, 1, Type.Missing);
+                    XLSheet = (Excel._Worksheet)XLBook.Sheets.Add(Type.Missing, XLSheet, 1, Type.Missing);
                     XLSheet.Name = monthName;
                 }
             }

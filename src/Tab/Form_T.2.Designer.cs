@@ -556,6 +556,11 @@ namespace Tab
             // numericUpDown_medi
             // 
             this.numericUpDown_medi.Location = new System.Drawing.Point(77, 171);
+            this.numericUpDown_medi.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
             this.numericUpDown_medi.Name = "numericUpDown_medi";
             this.numericUpDown_medi.Size = new System.Drawing.Size(89, 19);
             this.numericUpDown_medi.TabIndex = 180;
@@ -575,6 +580,11 @@ namespace Tab
             // numericUpDown_syokei
             // 
             this.numericUpDown_syokei.Location = new System.Drawing.Point(77, 196);
+            this.numericUpDown_syokei.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
             this.numericUpDown_syokei.Name = "numericUpDown_syokei";
             this.numericUpDown_syokei.Size = new System.Drawing.Size(89, 19);
             this.numericUpDown_syokei.TabIndex = 178;
@@ -584,6 +594,11 @@ namespace Tab
             // numericUpDown_iryo
             // 
             this.numericUpDown_iryo.Location = new System.Drawing.Point(77, 146);
+            this.numericUpDown_iryo.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
             this.numericUpDown_iryo.Name = "numericUpDown_iryo";
             this.numericUpDown_iryo.Size = new System.Drawing.Size(89, 19);
             this.numericUpDown_iryo.TabIndex = 177;
@@ -593,6 +608,11 @@ namespace Tab
             // numericUpDown_tsushin
             // 
             this.numericUpDown_tsushin.Location = new System.Drawing.Point(77, 121);
+            this.numericUpDown_tsushin.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
             this.numericUpDown_tsushin.Name = "numericUpDown_tsushin";
             this.numericUpDown_tsushin.Size = new System.Drawing.Size(89, 19);
             this.numericUpDown_tsushin.TabIndex = 176;
@@ -612,6 +632,11 @@ namespace Tab
             // numericUpDown_kouyu
             // 
             this.numericUpDown_kouyu.Location = new System.Drawing.Point(77, 96);
+            this.numericUpDown_kouyu.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
             this.numericUpDown_kouyu.Name = "numericUpDown_kouyu";
             this.numericUpDown_kouyu.Size = new System.Drawing.Size(89, 19);
             this.numericUpDown_kouyu.TabIndex = 176;
@@ -631,6 +656,11 @@ namespace Tab
             // numericUpDown_gakusyu
             // 
             this.numericUpDown_gakusyu.Location = new System.Drawing.Point(77, 69);
+            this.numericUpDown_gakusyu.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
             this.numericUpDown_gakusyu.Name = "numericUpDown_gakusyu";
             this.numericUpDown_gakusyu.Size = new System.Drawing.Size(89, 19);
             this.numericUpDown_gakusyu.TabIndex = 175;
@@ -640,6 +670,11 @@ namespace Tab
             // numericUpDown_koutsu
             // 
             this.numericUpDown_koutsu.Location = new System.Drawing.Point(77, 44);
+            this.numericUpDown_koutsu.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
             this.numericUpDown_koutsu.Name = "numericUpDown_koutsu";
             this.numericUpDown_koutsu.Size = new System.Drawing.Size(89, 19);
             this.numericUpDown_koutsu.TabIndex = 174;
@@ -659,6 +694,11 @@ namespace Tab
             // numericUpDown_syoku
             // 
             this.numericUpDown_syoku.Location = new System.Drawing.Point(77, 19);
+            this.numericUpDown_syoku.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
             this.numericUpDown_syoku.Name = "numericUpDown_syoku";
             this.numericUpDown_syoku.Size = new System.Drawing.Size(89, 19);
             this.numericUpDown_syoku.TabIndex = 0;
@@ -756,6 +796,11 @@ namespace Tab
             // numericUpDown_Syunyu
             // 
             this.numericUpDown_Syunyu.Location = new System.Drawing.Point(42, 43);
+            this.numericUpDown_Syunyu.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
             this.numericUpDown_Syunyu.Name = "numericUpDown_Syunyu";
             this.numericUpDown_Syunyu.Size = new System.Drawing.Size(94, 19);
             this.numericUpDown_Syunyu.TabIndex = 128;
@@ -763,6 +808,11 @@ namespace Tab
             // numericUpDown_syunyu_2
             // 
             this.numericUpDown_syunyu_2.Location = new System.Drawing.Point(474, 67);
+            this.numericUpDown_syunyu_2.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
             this.numericUpDown_syunyu_2.Name = "numericUpDown_syunyu_2";
             this.numericUpDown_syunyu_2.Size = new System.Drawing.Size(94, 19);
             this.numericUpDown_syunyu_2.TabIndex = 128;
@@ -771,6 +821,11 @@ namespace Tab
             // numericUpDown_syunyu_1
             // 
             this.numericUpDown_syunyu_1.Location = new System.Drawing.Point(474, 41);
+            this.numericUpDown_syunyu_1.Maximum = new decimal(new int[] {
+            1000000,
+            0,
+            0,
+            0});
             this.numericUpDown_syunyu_1.Name = "numericUpDown_syunyu_1";
             this.numericUpDown_syunyu_1.Size = new System.Drawing.Size(94, 19);
             this.numericUpDown_syunyu_1.TabIndex = 125;
