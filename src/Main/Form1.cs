@@ -2451,8 +2451,10 @@ namespace Main
 
                     prev = monthCalendar1.TodayDate.AddDays(offset).Day;
                     // prev equals today once offset has climbed back to 0. Every day up to today
-                    // has then been filled.
-                    if (today == prev) return;
+                    // has then been filled. A prev past today means the walk back crossed into last
+                    // month, whose days this sheet does not hold, so nothing before today is
+                    // recorded.
+                    if (today <= prev) return;
 
                     if (today > 1)
                     {

@@ -3,6 +3,7 @@
 // reads and writes it as an XML Spreadsheet 2003 file.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 
 namespace Microsoft.Office.Interop.Excel
 {
@@ -174,7 +175,8 @@ namespace Microsoft.Office.Interop.Excel
         }
 
         /// <summary>
-        /// Null for an empty cell; setting null or "" empties it.
+        /// Null for an empty cell; setting null or "" empties it. As in Excel, text that reads as
+        /// a number is kept as that number (a double).
         /// </summary>
         public object Value2
         {
@@ -185,6 +187,8 @@ namespace Microsoft.Office.Interop.Excel
             }
             set
             {
+                double number;
+                if (value is string && double.TryParse((string)value, NumberStyles.Float, CultureInfo.InvariantCulture, out number)) value = number;
                 sheet.Cell(row, column, true).Value = (value as string) == string.Empty ? null : value;
             }
         }

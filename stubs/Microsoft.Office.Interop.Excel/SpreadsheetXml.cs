@@ -86,7 +86,8 @@ namespace Microsoft.Office.Interop.Excel
                 stylesElement.Add(new XElement(ss + "Style", new XAttribute(ss + "ID", "b" + mask), borders));
             }
 
-            XElement workbook = new XElement(ss + "Workbook", new XAttribute(XNamespace.Xmlns + "ss", ss), stylesElement);
+            XElement workbook = new XElement(ss + "Workbook", new XAttribute(XNamespace.Xmlns + "ss", ss),
+                new XAttribute("xmlns", ss.NamespaceName), stylesElement);
             foreach (_Worksheet sheet in sheets.list)
             {
                 XElement table = new XElement(ss + "Table");
