@@ -64,9 +64,6 @@ namespace Kouza
         }
 
         /// <summary>
-        /// Hikazi = Syoji − Toutyaku. Convert.ToInt32 throws on non-numeric text in either box.
-        /// </summary>
-        /// <summary>
         /// Amount = count × 10000, the reverse of the yen_m handlers.
         /// </summary>
         private void syok_seki_n_Calc(NumericUpDown yen_n, NumericUpDown yen_m)
@@ -81,6 +78,9 @@ namespace Kouza
             textBox_Souzan.Text = sum.ToString();
         }
 
+        /// <summary>
+        /// Hikazi = Syoji − Toutyaku. Convert.ToInt32 throws on non-numeric text in either box.
+        /// </summary>
         private void textBox_Syoji_TextChanged(object sender, EventArgs e)
         {
             syok_seki_Total();
