@@ -156,6 +156,13 @@ namespace WindowsFormsApplication3.Tests
                 Assert.Same(form.XLSheet, sheets[3]);
                 Assert.Equal("2027.1", form.XLSheet.Name);
                 Assert.Equal(4.0, Cell(form.XLSheet, 3, 15));
+                Save(form);
+            }
+
+            using (Form1 form = Start(new DateTime(2026, 12, 13)))
+            {
+                Open(form);
+                Assert.Equal("2026.12", form.XLSheet.Name);
             }
         }
 
