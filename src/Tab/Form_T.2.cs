@@ -394,7 +394,9 @@ namespace Tab
         /// <summary>
         /// Spending total = the five rows; each category box of tab グラフ = the rows in that
         /// category, in the order of the category boxes' items. A row with no category is left
-        /// out. 医療費 has no row category and keeps what is typed.
+        /// out. 医療費 has no row category and keeps what is typed. The graphs are redrawn at the
+        /// end, as the main window's total redraws its pie, since a new total alone changes the
+        /// slices.
         /// </summary>
         private void Soushisyutsu()
         {
@@ -415,6 +417,7 @@ namespace Tab
             {
                 sums[i].Value = totals[i];
             }
+            Draw_Graph();
         }
 
         private void numericUpDown_syunyu_1_ValueChanged(object sender, EventArgs e)

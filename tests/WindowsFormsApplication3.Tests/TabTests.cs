@@ -168,6 +168,11 @@ namespace WindowsFormsApplication3.Tests
                 Assert.NotEqual(Color.Yellow.ToArgb(), barImage.GetPixel(2 * width + width / 2, bars.Height - 1).ToArgb());
                 Assert.Equal(Color.DimGray.ToArgb(), barImage.GetPixel(6 * width + width / 2, bars.Height - 1).ToArgb());
                 Assert.NotEqual(Color.DimGray.ToArgb(), barImage.GetPixel(6 * width + width / 2, bars.Height / 2).ToArgb());
+
+                // Spending without a category changes only the total, which shrinks every slice.
+                Box(form, "numericUpDown_utiwake_shisyutsu_4").Value = 1400;
+                pieImage = (Bitmap)pie.Image;
+                Assert.Equal(Color.Red.ToArgb(), pieImage.GetPixel(pie.Width / 2 + 49, pie.Height / 2 + 8).ToArgb());
             }
         }
 
