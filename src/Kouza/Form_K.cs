@@ -20,9 +20,13 @@ namespace Kouza
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Runs on the finalizer thread, so only Dispose(false): the controls belong to the UI
+        /// thread and may be finalized already.
+        /// </summary>
         ~Form_K()
         {
-            Dispose();
+            Dispose(false);
         }
 
         /// <summary>
@@ -79,13 +83,15 @@ namespace Kouza
         }
 
         /// <summary>
-        /// Hikazi = Syoji − Toutyaku. Convert.ToInt32 throws on non-numeric text in either box.
+        /// Hikazi = Syoji − Toutyaku, as decimals, as the value properties read them. A box left
+        /// empty while the user types leaves Hikazi as it is; other non-numeric text throws.
         /// </summary>
         private void textBox_Syoji_TextChanged(object sender, EventArgs e)
         {
             syok_seki_Total();
-            int i = 0;
-            i = Convert.ToInt32(textBox_Syoji.Text) - Convert.ToInt32(textBox_Toutyaku.Text);
+            if (textBox_Syoji.Text == string.Empty || textBox_Toutyaku.Text == string.Empty) return;
+            decimal i = 0;
+            i = Convert.ToDecimal(textBox_Syoji.Text) - Convert.ToDecimal(textBox_Toutyaku.Text);
             textBox_Hikazi.Text = i.ToString();
         }
 
@@ -117,14 +123,14 @@ namespace Kouza
         }
 
         /// <summary>
-        /// Any visibility change, shown or hidden, hides both account forms.
+        /// Both account forms follow the window's own visibility, since Shown fires only once.
         /// </summary>
         private void Form_K_VisibleChanged(object sender, EventArgs e)
         {
             if (form_account_1 == null) return;
             if (form_account_2 == null) return;
-            form_account_1.Hide();
-            form_account_2.Hide();
+            form_account_1.Visible = base.Visible;
+            form_account_2.Visible = base.Visible;
         }
 
         private void Form_K_Shown(object sender, EventArgs e)

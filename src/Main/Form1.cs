@@ -1389,6 +1389,7 @@ namespace Main
             // numericUpDown1_m
             // 
             numericUpDown1_m.Location = new Point(143, 279);
+            numericUpDown1_m.Maximum = new decimal(new int[] { 1000, 0, 0, 0 });
             numericUpDown1_m.Name = "numericUpDown1_m";
             numericUpDown1_m.Size = new Size(89, 19);
             numericUpDown1_m.TabIndex = 121;
@@ -1805,8 +1806,8 @@ namespace Main
         private void m_Calc(NumericUpDown numericUpDown_n, NumericUpDown numericUpDown_m, int mo)
         {
             int money = Convert.ToInt32(numericUpDown_n.Value) * mo;
-            // The amount maxima equal face value × 100, the default count maximum; for example,
-            // 10000 × 100 = 1,000,000.
+            // The amount maxima equal face value × the count maximum: 100 by default, as 10000 ×
+            // 100 = 1,000,000, and 1000 for the 1-yen coin.
             numericUpDown_m.Value = Convert.ToDecimal(money);
         }
 
@@ -1897,7 +1898,11 @@ namespace Main
             int index = 0;
             ArrayList angles = new ArrayList();
 
+            // The previous drawing and the Graphics are disposed, so each redraw frees its GDI
+            // handles.
+            Image previous = pictureBox1.Image;
             pictureBox1.Image = new Bitmap(pictureBox1.Width, pictureBox1.Height);
+            if (previous != null) previous.Dispose();
             Graphics graphics = Graphics.FromImage(pictureBox1.Image);
             Rectangle rect = new Rectangle(0, 0, pictureBox1.Width, pictureBox1.Height);
             graphics.FillEllipse(Brushes.White, rect);
@@ -1938,6 +1943,7 @@ namespace Main
             graphics.FillPie(Brushes.Orange, rect, angle, (float)angles[++index]);
 
             angles.Clear();
+            graphics.Dispose();
         }
 
         private void ToolStripMenuItem_Marunage_Click(object sender, EventArgs e)
@@ -2392,8 +2398,9 @@ namespace Main
         /// <summary>
         /// Fills in skipped days up to today. It walks back from yesterday until a day has a date
         /// in row 1. It copies that day's wallet rows 3–13 (both columns) into the following day,
-        /// then steps forward and repeats until it reaches today. Example: today is the 10th and
-        /// the 8th is the latest dated day. The 8th is copied to the 9th, then the 9th to the 10th.
+        /// then steps forward and repeats until it reaches today, and stops short of a today already
+        /// dated. Example: today is the 10th and the 8th is the latest dated day. The 8th is copied
+        /// to the 9th, then the 9th to the 10th.
         /// </summary>
         private void Excel_Mod_Copy(Excel._Worksheet XLSheet)
         {
@@ -2468,6 +2475,9 @@ namespace Main
                         }
                         else
                         {
+                            // A dated next day can only be today, saved already: keep its record.
+                            XLRange = (Excel.Range)XLCells[row, col * (prev + 1)];
+                            if (XLRange.get_Value(Type.Missing) != null) return;
                             // 直近の記録を翌日の欄へ写す
                             prev++;
                             // prev was raised by one just above, so this writes the date of day
@@ -2758,20 +2768,23 @@ namespace Main
         }
 
         /// <summary>
-        /// Opens or creates the fixed workbook and finds the current month's sheet. The sheet name
-        /// is the year, a dot, and the month without zero padding.
+        /// Opens or creates the workbook in the user's own application data folder, which needs no
+        /// administrator rights, and finds the current month's sheet. The sheet name is the year,
+        /// a dot, and the month without zero padding. A workbook already open stays in use.
         /// </summary>
         public void Excel_Open()
         {
             int index = 0;
             bool found = false;
-            string dir = "C:\\Program Files\\Excel_C#\\";
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
+                "Excel_C#");
 
+            if (XLBook != null) return;
             if (!Directory.Exists(dir))
             {
                 Directory.CreateDirectory(dir);
             }
-            path = "C:\\Program Files\\Excel_C#\\kakeibo.xls";
+            path = Path.Combine(dir, "kakeibo.xls");
             if (!File.Exists(path))
             {
                 // Create returns an open stream; closing it at once frees the file for Excel to

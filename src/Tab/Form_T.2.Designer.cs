@@ -1427,6 +1427,11 @@ namespace Tab
             // numericUpDown1_m
             // 
             this.numericUpDown1_m.Location = new System.Drawing.Point(133, 256);
+            this.numericUpDown1_m.Maximum = new decimal(new int[] {
+            1000,
+            0,
+            0,
+            0});
             this.numericUpDown1_m.Name = "numericUpDown1_m";
             this.numericUpDown1_m.Size = new System.Drawing.Size(89, 19);
             this.numericUpDown1_m.TabIndex = 155;

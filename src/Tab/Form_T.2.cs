@@ -17,9 +17,13 @@ namespace Tab
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Runs on the finalizer thread, so only Dispose(false): the controls belong to the UI
+        /// thread and may be finalized already.
+        /// </summary>
         ~Form_T()
         {
-            Dispose();
+            Dispose(false);
         }
 
         /// <summary>
@@ -490,8 +494,12 @@ namespace Tab
             float angle = -90f;
             int width = pictureBox3.Width / amounts.Length;
 
+            // As in the main window, the previous drawings and the Graphics are disposed, so each
+            // redraw frees its GDI handles.
+            Image[] previous = { pictureBox2.Image, pictureBox3.Image };
             pictureBox2.Image = new Bitmap(pictureBox2.Width, pictureBox2.Height);
             pictureBox3.Image = new Bitmap(pictureBox3.Width, pictureBox3.Height);
+            foreach (Image image in previous) if (image != null) image.Dispose();
             Graphics pie = Graphics.FromImage(pictureBox2.Image);
             Graphics bar = Graphics.FromImage(pictureBox3.Image);
             Rectangle rect = new Rectangle(0, 0, pictureBox2.Width, pictureBox2.Height);
@@ -507,6 +515,8 @@ namespace Tab
                 int height = (int)(pictureBox3.Height * amounts[i].Value / max);
                 bar.FillRectangle(brush, i * width, pictureBox3.Height - height, width - 2, height);
             }
+            pie.Dispose();
+            bar.Dispose();
         }
         #endregion
 

@@ -13,7 +13,10 @@ namespace WindowsFormsApplication3.Tests
     /// </summary>
     public class ExcelTests : InTempDirectory
     {
-        private const string Book = "C:\\Program Files\\Excel_C#\\kakeibo.xls";
+        private string Book
+        {
+            get { return Path.Combine(Dir, "Excel_C#", "kakeibo.xls"); }
+        }
 
         private static Form1 Start(DateTime today)
         {
@@ -57,6 +60,9 @@ namespace WindowsFormsApplication3.Tests
             {
                 Open(form);
                 Assert.True(File.Exists(Book));
+                Excel._Workbook book = form.XLBook;
+                Open(form);
+                Assert.Same(book, form.XLBook);
                 Assert.Equal("2026.12", form.XLSheet.Name);
                 Assert.Equal(10000.0, Cell(form.XLSheet, 3, 2));
                 Assert.Equal(1.0, Cell(form.XLSheet, 12, 2));
@@ -91,6 +97,8 @@ namespace WindowsFormsApplication3.Tests
         public void Save_writes_the_day_and_the_balances_so_the_book_reopens_with_them()
         {
             DateTime today = new DateTime(2026, 12, 13);
+            // Reopening copies yesterday's record forward, but not over today's saved one.
+            Record(today.AddDays(-1), 2);
             using (Form1 form = Start(today))
             {
                 Open(form);

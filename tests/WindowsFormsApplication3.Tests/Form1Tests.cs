@@ -14,11 +14,13 @@ namespace WindowsFormsApplication3.Tests
                 UI.Find<NumericUpDown>(form, "numericUpDown10000_n").Value = 2;
                 UI.Find<NumericUpDown>(form, "numericUpDown1000_n").Value = 3;
                 UI.Find<NumericUpDown>(form, "numericUpDown100_n").Value = 4;
+                UI.Find<NumericUpDown>(form, "numericUpDown1_n").Value = 150;
 
                 Assert.Equal(20000, UI.Find<NumericUpDown>(form, "numericUpDown10000_m").Value);
                 Assert.Equal(3000, UI.Find<NumericUpDown>(form, "numericUpDown1000_m").Value);
-                Assert.Equal(23400, UI.Find<NumericUpDown>(form, "numericUpDownTotal_m").Value);
-                Assert.Equal("23400", UI.Find<TextBox>(form, "textBoxSum_Total").Text);
+                Assert.Equal(150, UI.Find<NumericUpDown>(form, "numericUpDown1_m").Value);
+                Assert.Equal(23550, UI.Find<NumericUpDown>(form, "numericUpDownTotal_m").Value);
+                Assert.Equal("23550", UI.Find<TextBox>(form, "textBoxSum_Total").Text);
             }
         }
 

@@ -39,22 +39,23 @@ namespace WindowsFormsApplication3.Tests
     }
 
     /// <summary>
-    /// Runs a test in a temporary working directory, where the workbook's fixed path lands.
+    /// Runs a test with a temporary folder as the user's application data folder, where the
+    /// workbook lands; Mono takes that folder from XDG_DATA_HOME.
     /// </summary>
     public class InTempDirectory : IDisposable
     {
-        private readonly string previous = Directory.GetCurrentDirectory();
+        private readonly string previous = Environment.GetEnvironmentVariable("XDG_DATA_HOME");
         protected readonly string Dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
 
         public InTempDirectory()
         {
             Directory.CreateDirectory(Dir);
-            Directory.SetCurrentDirectory(Dir);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Dir);
         }
 
         public void Dispose()
         {
-            Directory.SetCurrentDirectory(previous);
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", previous);
             Directory.Delete(Dir, true);
         }
     }

@@ -51,6 +51,11 @@ namespace WindowsFormsApplication3.Tests
                 UI.Find<TextBox>(form, "textBox_Toutyaku").Text = "3000";
                 UI.Find<TextBox>(form, "textBox_Syoji").Text = "10000";
                 Assert.Equal("7000", UI.Find<TextBox>(form, "textBox_Hikazi").Text);
+
+                UI.Find<TextBox>(form, "textBox_Syoji").Text = "";
+                Assert.Equal("7000", UI.Find<TextBox>(form, "textBox_Hikazi").Text);
+                form.numericUpDown_Syoji_Value = 10000.5m;
+                Assert.Equal("7000.5", UI.Find<TextBox>(form, "textBox_Hikazi").Text);
             }
         }
 
@@ -82,6 +87,10 @@ namespace WindowsFormsApplication3.Tests
                 Assert.False(((Form)form).Visible);
                 Assert.False(form.form_account_1.Visible);
                 Assert.False(form.form_account_2.Visible);
+
+                ((Form)form).Show();
+                Assert.True(form.form_account_1.Visible);
+                Assert.True(form.form_account_2.Visible);
             }
         }
     }

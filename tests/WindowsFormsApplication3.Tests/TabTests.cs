@@ -24,11 +24,13 @@ namespace WindowsFormsApplication3.Tests
                 Box(form, "numericUpDown10000_n").Value = 2;
                 Box(form, "numericUpDown1000_n").Value = 3;
                 Box(form, "numericUpDown100_n").Value = 4;
+                Box(form, "numericUpDown1_n").Value = 150;
 
                 Assert.Equal(20000, Box(form, "numericUpDown10000_m").Value);
                 Assert.Equal(400, Box(form, "numericUpDown100_m").Value);
-                Assert.Equal(23400, Box(form, "numericUpDownTotal_m").Value);
-                Assert.Equal(23400, Box(form, "numericUpDown_Saihu").Value);
+                Assert.Equal(150, Box(form, "numericUpDown1_m").Value);
+                Assert.Equal(23550, Box(form, "numericUpDownTotal_m").Value);
+                Assert.Equal(23550, Box(form, "numericUpDown_Saihu").Value);
             }
         }
 
