@@ -2776,10 +2776,10 @@ namespace Main
         {
             int index = 0;
             bool found = false;
-            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
-                "Excel_C#");
 
             if (XLBook != null) return;
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData),
+                "Excel_C#");
             if (!Directory.Exists(dir))
             {
                 Directory.CreateDirectory(dir);
